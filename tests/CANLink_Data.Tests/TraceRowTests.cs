@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using ALVIRIO.CAN;
+using CANLink_Data.UI.Models;
 using Xunit;
 using static ALVIRIO.Enums.CANDBTypeDefinition;
 
@@ -43,6 +44,26 @@ namespace CANLink_Data.Tests
 
             Assert.Equal(new[] { "Channel" }, names);
             Assert.Equal(2, row.Channel);
+        }
+
+        [Fact]
+        public void TraceMsgModelShowsAnErrorFrameAndNotifiesItsName()
+        {
+            var row = new TraceMsgModel(2500000000, 1000, 2, 0x7FF, "", 5, 4, 2, new byte[] { 0xDE, 0xAD }, 1, false, true, 7);
+            var names = new List<string>();
+            row.PropertyChanged += (s, e) => names.Add(e.PropertyName);
+
+            Assert.Equal("2.500000", row.TimeStamp);
+            Assert.Equal("Error", row.Tag);
+            Assert.Equal("DE AD", row.Data);
+            Assert.Equal("False", row.BRS);
+            Assert.Equal("True", row.ESI);
+            Assert.Equal(7, row.ErrorFrameType);
+
+            row.MsgName = "ErrorFrame";
+
+            Assert.Equal(new[] { "MsgName" }, names);
+            Assert.Equal("ErrorFrame", row.MsgName);
         }
     }
 }

@@ -101,7 +101,7 @@ namespace CANLink_Data.UI.Models
             set
             {
                 msgName = value;
-                RaisePropertyChanged("StrMsgName");
+                RaisePropertyChanged("MsgName");
             }
         }
 
@@ -187,6 +187,16 @@ namespace CANLink_Data.UI.Models
             set
             {
                 RaisePropertyChanged("ESI");
+            }
+        }
+
+        public ushort ErrorFrameType
+        {
+            get => errFrameType;
+            set
+            {
+                errFrameType = value;
+                RaisePropertyChanged("ErrorFrameType");
             }
         }
     }

@@ -357,6 +357,7 @@ namespace CANLink_Data.Classes
         {
             GeneratorSignalModel genSignal = new GeneratorSignalModel
             {
+                MessageID = MessageID,
                 SignalName = SignalName,
                 RawValue = RawValue,
                 PhysValue = PhysValue,

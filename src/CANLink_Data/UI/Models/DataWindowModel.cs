@@ -18,6 +18,8 @@ namespace CANLink_Data.UI.Models
 
         public DataWindowModel(string sigName, string type)
         {
+            Name = sigName;
+            Type = (DataType)Enum.Parse(typeof(DataType), type, true);
         }
 
         public DataWindowModel(string name, string phy_value, double current_min, double current_max, int raw_value, DataType type)
