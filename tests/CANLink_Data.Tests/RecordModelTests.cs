@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CANLink_Data.UI.Models;
 using Xunit;
 
@@ -34,6 +35,37 @@ namespace CANLink_Data.Tests
 
             Assert.Equal("plain", record.FileName);
             Assert.Equal(RecordModel.FileFormat.ASCII, record.Format);
+        }
+
+        [Fact]
+        public void FullNameSplitsAtTheLastDotAndKeepsTheFormatWithoutOne()
+        {
+            var record = new RecordModel { Format = RecordModel.FileFormat.ASCII };
+
+            record.FullName = "Full Name:\tlog.v2.blf";
+            Assert.Equal(("log.v2", RecordModel.FileFormat.BLF), (record.FileName, record.Format));
+
+            record.FullName = "Full Name:\tnight_run";
+            Assert.Equal(("night_run", RecordModel.FileFormat.BLF), (record.FileName, record.Format));
+        }
+
+        [Fact]
+        public void FullNameAndItsPartsNotifyEachOther()
+        {
+            var record = new RecordModel();
+            var names = new List<string>();
+            record.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+
+            record.FileName = "trace01";
+            Assert.Equal(new[] { "FileName", "FullName" }, names);
+
+            names.Clear();
+            record.Format = RecordModel.FileFormat.ASCII;
+            Assert.Equal(new[] { "Format", "FullName" }, names);
+
+            names.Clear();
+            record.FullName = "Full Name:\ttrace02.blf";
+            Assert.Equal(new[] { "FileName", "Format", "FullName" }, names);
         }
 
         [Fact]

@@ -32,6 +32,7 @@ namespace CANLink_Data.UI.Models
             {
                 fileName = value;
                 RaisePropertyChanged("FileName");
+                RaisePropertyChanged("FullName");
             }
         }
 
@@ -42,6 +43,7 @@ namespace CANLink_Data.UI.Models
             {
                 format = value;
                 RaisePropertyChanged("Format");
+                RaisePropertyChanged("FullName");
             }
         }
 
@@ -50,11 +52,15 @@ namespace CANLink_Data.UI.Models
             get => "Full Name:\t" + FileName + "." + Format.ToString().ToLower();
             set
             {
-                string[] strTemp = value.Split('.');
+                int dot = value.LastIndexOf('.');
+                string name = dot < 0 ? value : value.Substring(0, dot);
 
-                int index = strTemp[0].IndexOf('\t')+1;
-                fileName = strTemp[0].Substring(index, strTemp[0].Length - index);
-                format = (FileFormat)Enum.Parse(typeof(FileFormat), strTemp[1], true);
+                int index = name.IndexOf('\t')+1;
+                fileName = name.Substring(index, name.Length - index);
+                if (dot >= 0)
+                    format = (FileFormat)Enum.Parse(typeof(FileFormat), value.Substring(dot + 1), true);
+                RaisePropertyChanged("FileName");
+                RaisePropertyChanged("Format");
                 RaisePropertyChanged("FullName");
             }
         }
