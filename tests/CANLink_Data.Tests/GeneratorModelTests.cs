@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using CANLink_Data.Classes;
 using Xunit;
 
@@ -34,6 +35,19 @@ namespace CANLink_Data.Tests
                     (original.MessageID, original.SignalName, original.InitialValue, original.StartBit, original.Length, original.Factor, original.Offset, original.ValueDescription),
                     (cloned.MessageID, cloned.SignalName, cloned.InitialValue, cloned.StartBit, cloned.Length, cloned.Factor, cloned.Offset, cloned.ValueDescription));
             }
+        }
+
+        [Fact]
+        public void SignalModelNotifiesABoundView()
+        {
+            var signal = new GeneratorSignalModel(0x123, "EngSpeed", 800, 0, 16, 0.25, 0, "rpm");
+            var names = new List<string>();
+            ((INotifyPropertyChanged)signal).PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+
+            signal.RawValue = "0x0C80";
+            signal.PhysValue = 800;
+
+            Assert.Equal(new[] { "RawValue", "PhysValue" }, names);
         }
     }
 }

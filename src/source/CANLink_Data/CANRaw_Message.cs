@@ -219,7 +219,7 @@ namespace CANLink_Data.Classes
         }
     }
 
-    public class GeneratorSignalModel
+    public class GeneratorSignalModel : INotifyPropertyChanged
     {
         private UInt32 messageID;
         private string signalName;
