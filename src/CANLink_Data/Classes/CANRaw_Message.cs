@@ -378,9 +378,9 @@ namespace CANLink_Data.Classes
                 this.PropertyChanged(this, new PropertyChangedEventArgs(name));
         }
 
-        public GeneratorSignalModel(UInt32 massageID, string signalName, double initialvalue, int startbit, int length, double factor, double offset, string valuedescription)
+        public GeneratorSignalModel(UInt32 messageID, string signalName, double initialvalue, int startbit, int length, double factor, double offset, string valuedescription)
         {
-            this.MessageID = massageID;
+            this.MessageID = messageID;
             this.SignalName = signalName;
             this.InitialValue = initialvalue;
             this.StartBit = startbit;
