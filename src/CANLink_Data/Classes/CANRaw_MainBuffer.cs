@@ -17,9 +17,7 @@ namespace CANLink_Data.Classes
         }
         public List<T> GetEventBuffer(int offset, int size)
         {
-            IEnumerable<T> dataEvent = mainQ.Skip(offset).Take(size);
-
-            return dataEvent.ToList();
+            return mainQ.Skip(offset).Take(size).ToList();
         }
     }
 }

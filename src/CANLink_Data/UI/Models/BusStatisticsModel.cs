@@ -462,14 +462,12 @@ namespace CANLink_Data.UI.Models
         {
             public static int CountDataFrame(int a, int b)
             {
-                var sum = a + b;
-                return sum;
+                return a + b;
             }
 
             public static int CountAllFrame(int a, int b, int c, int d)
             {
-                var sum = a + b + c + d;
-                return sum;
+                return a + b + c + d;
             }
 
             public static float GetRoad(float a, int b)
