@@ -83,7 +83,7 @@ namespace ALVIRIO.CAN
     /// </summary>
     public class TraceData_CAN : INotifyPropertyChanged
     {
-        int dBIdx;
+        int dbIdx;
         CANDBMessage msg;
         public double timeStamp;
         ulong relativeTime;
@@ -92,19 +92,19 @@ namespace ALVIRIO.CAN
         string strMsgName;
         byte tag;
         ushort frameType;
-        ushort dLC;
+        ushort dlc;
         public byte [] data;
-        DBType dBType;
-        int cANMode;
-        bool bRS, eSI;
+        DBType dbType;
+        int canMode;
+        bool brs, esi;
         ushort errorFrameType;
 
         public int DBIdx
         {
-            get => dBIdx;
+            get => dbIdx;
             set
             {
-                dBIdx = value;
+                dbIdx = value;
                 RaisePropertyChanged("DBIdx");
             }
         } // 매핑된 DB 정보 - HPT에서만 사용
@@ -206,10 +206,10 @@ namespace ALVIRIO.CAN
         } // 프레임 타입
         public ushort DLC
         {
-            get => dLC;
+            get => dlc;
             set
             {
-                dLC = value;
+                dlc = value;
                 RaisePropertyChanged("DLC");
             }
         }
@@ -225,20 +225,20 @@ namespace ALVIRIO.CAN
 
         public DBType DBType
         {
-            get => dBType;
+            get => dbType;
             set
             {
-                dBType = value;
+                dbType = value;
                 RaisePropertyChanged("DBType");
             }
         }
 
         public int CANMode 
         {
-            get => cANMode;
+            get => canMode;
             set
             {
-                cANMode = value;
+                canMode = value;
                 RaisePropertyChanged("CANMode");
             }
         }
@@ -247,7 +247,7 @@ namespace ALVIRIO.CAN
         {
             get
             {
-                if (bRS == true)
+                if (brs == true)
                 {
                     return "True";
                 }
@@ -264,7 +264,7 @@ namespace ALVIRIO.CAN
         {
             get
             {
-                if (eSI == true)
+                if (esi == true)
                 {
                     return "True";
                 }
@@ -292,7 +292,7 @@ namespace ALVIRIO.CAN
         public TraceData_CAN(int DBIdx, CANDBMessage Msg, ulong TimeStamp, ulong RelativeTime, byte Channel, ulong MsgId, 
             string StrMsgName, byte Tag, ushort FrameType, ushort DLC, byte[] Data, DBType DBType, int CANMode, bool BRS, bool ESI, ushort ErrorFrameType)
         {
-            this.dBIdx = DBIdx;
+            this.dbIdx = DBIdx;
             this.msg = Msg;
             this.timeStamp = TimeStamp;
             this.relativeTime = RelativeTime;
@@ -301,12 +301,12 @@ namespace ALVIRIO.CAN
             this.strMsgName = StrMsgName;
             this.tag = Tag;
             this.frameType = FrameType;
-            this.dLC = DLC;
+            this.dlc = DLC;
             this.setData(Data);
-            this.dBType = DBType;
-            this.cANMode = CANMode;
-            this.bRS = BRS;
-            this.eSI = ESI;
+            this.dbType = DBType;
+            this.canMode = CANMode;
+            this.brs = BRS;
+            this.esi = ESI;
             this.errorFrameType = ErrorFrameType;
         }
 
